@@ -781,7 +781,7 @@ namespace 文字处理
 				RichTextBox1.Text = RichTextBox1.Text + s + '\r' + '\n';
 			}
 			FileSystem.FileClose(1);
-			Form.ActiveForm.Text = OpenFileDialog1.FileName;
+			this.Text = OpenFileDialog1.FileName;
 		}
 
 		private void MenuItem4_Click(System.Object sender, System.EventArgs e)
@@ -791,7 +791,7 @@ namespace 文字处理
 				return;
 			}
 			RichTextBox1.SaveFile(SaveFileDialog1.FileName, RichTextBoxStreamType.PlainText);
-			Form.ActiveForm.Text = SaveFileDialog1.FileName;
+			this.Text = SaveFileDialog1.FileName;
 		}
 
 		private void MenuItem5_Click(System.Object sender, System.EventArgs e)
