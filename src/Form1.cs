@@ -774,6 +774,7 @@ namespace 文字处理
 				return;
 			}
 			FileSystem.FileOpen(1, OpenFileDialog1.FileName, OpenMode.Input, OpenAccess.Default, OpenShare.Default, -1);
+			RichTextBox1.Text = "";
 			while (! FileSystem.EOF(1))
 			{
 				string s = null;

@@ -81,10 +81,11 @@ namespace 文字处理.Tests
 		[Theory]
 		[InlineData("第一行\nline two\n")]
 		[InlineData("")]
-		public void OpenAddsEachLineOfChosenFileAndTakesItsPath(string content)
+		public void OpenShowsChosenFileInPlaceOfOldTextAndTakesItsPath(string content)
 		{
 			string file = Path.Combine(this.folder, "a.txt");
 			File.WriteAllText(file, content);
+			this.Box.Text = "旧的内容";
 			Answer(file);
 			this.Click("文件", "打开");
 			Assert.Equal(content, this.Box.Text.Replace("\r", ""));
