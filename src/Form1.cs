@@ -777,9 +777,7 @@ namespace 文字处理
 			RichTextBox1.Text = "";
 			while (! FileSystem.EOF(1))
 			{
-				string s = null;
-				s = FileSystem.LineInput(1);
-				RichTextBox1.Text = RichTextBox1.Text + s + '\r' + '\n';
+				RichTextBox1.Text = RichTextBox1.Text + FileSystem.LineInput(1) + "\r\n";
 			}
 			FileSystem.FileClose(1);
 			this.Text = OpenFileDialog1.FileName;
