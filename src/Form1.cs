@@ -614,12 +614,12 @@ namespace 文字处理
 			//
 			//MainMenu1
 			//
-			this.MainMenu1.MenuItems.AddRange((new System.Windows.Forms.MenuItem[] {this.MenuItem1, this.MenuItem6, this.MenuItem10}));
+			this.MainMenu1.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {this.MenuItem1, this.MenuItem6, this.MenuItem10});
 			//
 			//MenuItem1
 			//
 			this.MenuItem1.Index = 0;
-			this.MenuItem1.MenuItems.AddRange((new System.Windows.Forms.MenuItem[] {this.MenuItem2, this.MenuItem3, this.MenuItem4, this.MenuItem5}));
+			this.MenuItem1.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {this.MenuItem2, this.MenuItem3, this.MenuItem4, this.MenuItem5});
 			this.MenuItem1.Text = "文件";
 			//
 			//MenuItem2
@@ -645,7 +645,7 @@ namespace 文字处理
 			//MenuItem6
 			//
 			this.MenuItem6.Index = 1;
-			this.MenuItem6.MenuItems.AddRange((new System.Windows.Forms.MenuItem[] {this.MenuItem7, this.MenuItem8, this.MenuItem9}));
+			this.MenuItem6.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {this.MenuItem7, this.MenuItem8, this.MenuItem9});
 			this.MenuItem6.Text = "编辑";
 			//
 			//MenuItem7
@@ -666,13 +666,13 @@ namespace 文字处理
 			//MenuItem10
 			//
 			this.MenuItem10.Index = 2;
-			this.MenuItem10.MenuItems.AddRange((new System.Windows.Forms.MenuItem[] {this.MenuItem11, this.MenuItem13}));
+			this.MenuItem10.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {this.MenuItem11, this.MenuItem13});
 			this.MenuItem10.Text = "字体颜色";
 			//
 			//MenuItem11
 			//
 			this.MenuItem11.Index = 0;
-			this.MenuItem11.MenuItems.AddRange((new System.Windows.Forms.MenuItem[] {this.MenuItem12, this.MenuItem14}));
+			this.MenuItem11.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {this.MenuItem12, this.MenuItem14});
 			this.MenuItem11.Text = "大小";
 			//
 			//MenuItem12
@@ -688,13 +688,13 @@ namespace 文字处理
 			//MenuItem13
 			//
 			this.MenuItem13.Index = 1;
-			this.MenuItem13.MenuItems.AddRange((new System.Windows.Forms.MenuItem[] {this.MenuItem15, this.MenuItem16}));
+			this.MenuItem13.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {this.MenuItem15, this.MenuItem16});
 			this.MenuItem13.Text = "颜色";
 			//
 			//MenuItem15
 			//
 			this.MenuItem15.Index = 0;
-			this.MenuItem15.MenuItems.AddRange((new System.Windows.Forms.MenuItem[] {this.MenuItem17, this.MenuItem18, this.MenuItem19}));
+			this.MenuItem15.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {this.MenuItem17, this.MenuItem18, this.MenuItem19});
 			this.MenuItem15.Text = "前景色";
 			//
 			//MenuItem17
@@ -715,7 +715,7 @@ namespace 文字处理
 			//MenuItem16
 			//
 			this.MenuItem16.Index = 1;
-			this.MenuItem16.MenuItems.AddRange((new System.Windows.Forms.MenuItem[] {this.MenuItem20, this.MenuItem21, this.MenuItem22}));
+			this.MenuItem16.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {this.MenuItem20, this.MenuItem21, this.MenuItem22});
 			this.MenuItem16.Text = "背景色";
 			//
 			//MenuItem20
